@@ -1,0 +1,11 @@
+using System;
+
+namespace FENVAVEL.CommonClasses.Attributes
+{
+    /// <summary>
+    /// Marker attribute with no data; only its presence counts.
+    /// </summary>
+    public class MultiplyAttribute : Attribute
+    {
+    }
+}

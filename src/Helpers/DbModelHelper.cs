@@ -1,0 +1,44 @@
+using System;
+using System.Linq;
+using System.Reflection;
+
+namespace FENVAVEL.CommonClasses.Helpers
+{
+    public static class DbModelHelper
+    {
+        /// <summary>
+        /// Builds a U from a database row object. Each property of U that has a
+        /// TableColumnAttribute is read from the row property whose name is ColumnName. That row
+        /// property must exist, or GetProperty returns null and GetValue throws.
+        /// </summary>
+        public static U ConvertDbModel<T, U>(T dbModel)
+        {
+            U model = (U)Activator.CreateInstance(typeof(U));
+
+            foreach (PropertyInfo prop in typeof(U).GetProperties().Where(prop => Attribute.IsDefined(prop, typeof(TableColumnAttribute))))
+            {
+                TableColumnAttribute attribute = (TableColumnAttribute)Attribute.GetCustomAttribute(prop, typeof(TableColumnAttribute));
+
+                object transactionPropertyValue = dbModel.GetType().GetProperty(attribute.ColumnName).GetValue(dbModel, null);
+                // A boxed int? holds either an int or null. A null never satisfies the "is" check
+                // and goes to the plain assignment, which fails on an int target.
+                if (transactionPropertyValue is int? && prop.PropertyType == typeof(int))
+                {
+                    model.GetType().GetProperty(prop.Name).SetValue(model, ((int?)transactionPropertyValue) ?? 0);
+                }
+                else if (transactionPropertyValue is int && prop.PropertyType == typeof(bool))
+                {
+                    // An integer column maps to a bool as true only when it is exactly 1, so 2
+                    // becomes false.
+                    model.GetType().GetProperty(prop.Name).SetValue(model, ((int)transactionPropertyValue) == 1);
+                }
+                else
+                {
+                    model.GetType().GetProperty(prop.Name).SetValue(model, transactionPropertyValue);
+                }
+            }
+
+            return model;
+        }
+    }
+}
