@@ -21,4 +21,11 @@ namespace FENVAVEL.CommonClasses.Blazor
         public int WithAlerts { get; set; }
         public int WithoutAlerts { get; set; }
     }
+
+    /// <summary>
+    /// Device that is offline, listed on the alert dashboard.
+    /// </summary>
+    public class OfflineDevice
+    {
+    }
 }

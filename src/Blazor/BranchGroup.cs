@@ -12,4 +12,11 @@ namespace FENVAVEL.CommonClasses.Blazor
         public bool Deleted { get; set; }
         public List<MainframeBranchModel> Branches { get; set; }
     }
+
+    /// <summary>
+    /// Branch that belongs to a branch group.
+    /// </summary>
+    public class MainframeBranchModel
+    {
+    }
 }

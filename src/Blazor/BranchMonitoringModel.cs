@@ -26,4 +26,25 @@ namespace FENVAVEL.CommonClasses.Blazor
 
         public bool ShowServiceLevel { get; set; }
     }
+
+    /// <summary>
+    /// Client entry shown on the branch monitoring page.
+    /// </summary>
+    public class ClientInformations
+    {
+    }
+
+    /// <summary>
+    /// Summary of the services shown on the branch monitoring page.
+    /// </summary>
+    public class ServiceInformationSummary
+    {
+    }
+
+    /// <summary>
+    /// Desk entry shown on the branch monitoring page.
+    /// </summary>
+    public class DeskInformation
+    {
+    }
 }

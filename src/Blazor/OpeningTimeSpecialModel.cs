@@ -35,4 +35,11 @@ namespace FENVAVEL.CommonClasses.Blazor
             }
         }
     }
+
+    /// <summary>
+    /// Base of the opening time models.
+    /// </summary>
+    public class OpeningTimeModel
+    {
+    }
 }

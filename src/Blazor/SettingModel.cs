@@ -32,4 +32,11 @@ namespace FENVAVEL.CommonClasses.Blazor
         /// </summary>
         public bool DoNotSyncToLocalDb { get; set; }
     }
+
+    /// <summary>
+    /// Value of a setting as the settings page holds it.
+    /// </summary>
+    public class MyCustomValue
+    {
+    }
 }

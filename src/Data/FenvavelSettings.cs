@@ -21,4 +21,12 @@ namespace FENVAVEL.CommonClasses.Data
             WebTotemSettings = new List<FENVAVELWebTotemSetting>();
         }
     }
+
+    /// <summary>
+    /// One web totem setting of a branch.
+    /// </summary>
+    [DataContract]
+    public class FENVAVELWebTotemSetting
+    {
+    }
 }

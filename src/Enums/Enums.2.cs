@@ -1,6 +1,5 @@
 #region Using
 
-using FENVAVEL.CommonClasses.Entity.Chat;
 using Newtonsoft.Json;
 using System.ComponentModel;
 using System.Runtime.Serialization;

@@ -48,9 +48,31 @@ namespace FENVAVEL.CommonClasses.Enums
         [EnumMember]
         Setting_28 = 28,
         [EnumMember]
+        Setting_30 = 30,
+        [EnumMember]
+        Setting_31 = 31,
+        [EnumMember]
         PrintingTime = 39,
         [EnumMember]
+        Setting_39 = 39,
+        [EnumMember]
+        Setting_42 = 42,
+        [EnumMember]
         NotArrivedMaxReappearCount = 49,
+        [EnumMember]
+        Setting_53 = 53,
+        [EnumMember]
+        Setting_54 = 54,
+        [EnumMember]
+        Setting_55 = 55,
+        [EnumMember]
+        Setting_56 = 56,
+        [EnumMember]
+        Setting_57 = 57,
+        [EnumMember]
+        Setting_58 = 58,
+        [EnumMember]
+        Setting_60 = 60,
         [EnumMember]
         Setting_61 = 61,
         [EnumMember]
@@ -58,11 +80,51 @@ namespace FENVAVEL.CommonClasses.Enums
         [EnumMember]
         WaitingClientsForTicketMode = 76,
         [EnumMember]
+        Setting_77 = 77,
+        [EnumMember]
+        Setting_80 = 80,
+        [EnumMember]
+        Setting_82 = 82,
+        [EnumMember]
+        Setting_83 = 83,
+        [EnumMember]
+        Setting_85 = 85,
+        [EnumMember]
+        Setting_91 = 91,
+        [EnumMember]
+        Setting_96 = 96,
+        [EnumMember]
         Setting_98 = 98,
+        [EnumMember]
+        Setting_99 = 99,
+        [EnumMember]
+        Setting_100 = 100,
+        [EnumMember]
+        Setting_101 = 101,
+        [EnumMember]
+        Setting_102 = 102,
+        [EnumMember]
+        Setting_103 = 103,
+        [EnumMember]
+        Setting_104 = 104,
+        [EnumMember]
+        Setting_105 = 105,
+        [EnumMember]
+        Setting_106 = 106,
+        [EnumMember]
+        Setting_107 = 107,
+        [EnumMember]
+        Setting_108 = 108,
+        [EnumMember]
+        Setting_109 = 109,
         [EnumMember]
         Setting_110 = 110,
         [EnumMember]
+        Setting_128 = 128,
+        [EnumMember]
         ClientAnnouncementIsBeep = 129,
+        [EnumMember]
+        Setting_134 = 134,
         [EnumMember]
         ClientNumberLengthOnMainDisplay = 157,
         [EnumMember]
@@ -70,13 +132,19 @@ namespace FENVAVEL.CommonClasses.Enums
         [EnumMember]
         Setting_169 = 169,
         [EnumMember]
+        Setting_176 = 176,
+        [EnumMember]
         VipTicketGroupId = 177,
+        [EnumMember]
+        Setting_178 = 178,
         [EnumMember]
         Setting_179 = 179,
         [EnumMember]
         Setting_181 = 181,
         [EnumMember]
         Setting_182 = 182,
+        [EnumMember]
+        Setting_184 = 184,
         [EnumMember]
         Setting_188 = 188,
         [EnumMember]
@@ -96,7 +164,11 @@ namespace FENVAVEL.CommonClasses.Enums
         [EnumMember]
         Setting_212 = 212,
         [EnumMember]
+        Setting_214 = 214,
+        [EnumMember]
         Setting_215 = 215,
+        [EnumMember]
+        Setting_218 = 218,
         [EnumMember]
         Setting_222 = 222,
         [EnumMember]
@@ -108,6 +180,8 @@ namespace FENVAVEL.CommonClasses.Enums
         [EnumMember]
         Setting_245 = 245,
         [EnumMember]
+        Setting_258 = 258,
+        [EnumMember]
         Setting_271 = 271,
         [EnumMember]
         Setting_272 = 272,
@@ -117,6 +191,18 @@ namespace FENVAVEL.CommonClasses.Enums
         BookedTicketGroupId = 274,
         [EnumMember]
         Setting_276 = 276,
+        [EnumMember]
+        Setting_284 = 284,
+        [EnumMember]
+        Setting_285 = 285,
+        [EnumMember]
+        Setting_286 = 286,
+        [EnumMember]
+        Setting_287 = 287,
+        [EnumMember]
+        Setting_289 = 289,
+        [EnumMember]
+        Setting_290 = 290,
         [EnumMember]
         Setting_291 = 291,
         [EnumMember]
@@ -132,17 +218,29 @@ namespace FENVAVEL.CommonClasses.Enums
         [EnumMember]
         Setting_316 = 316,
         [EnumMember]
+        Setting_332 = 332,
+        [EnumMember]
+        Setting_333 = 333,
+        [EnumMember]
+        Setting_334 = 334,
+        [EnumMember]
+        Setting_335 = 335,
+        [EnumMember]
         Setting_358 = 358,
         [EnumMember]
         IsBackgroundWorkConnectedToClerk = 370,
         [EnumMember]
         Setting_375 = 375,
         [EnumMember]
+        Setting_376 = 376,
+        [EnumMember]
         Setting_385 = 385,
         [EnumMember]
         Setting_386 = 386,
         [EnumMember]
         Setting_387 = 387,
+        [EnumMember]
+        Setting_398 = 398,
         [EnumMember]
         Setting_402 = 402,
         [EnumMember]
@@ -152,9 +250,19 @@ namespace FENVAVEL.CommonClasses.Enums
         [EnumMember]
         Setting_408 = 408,
         [EnumMember]
+        Setting_416 = 416,
+        [EnumMember]
+        Setting_417 = 417,
+        [EnumMember]
         Setting_418 = 418,
         [EnumMember]
         Setting_419 = 419,
+        [EnumMember]
+        Setting_420 = 420,
+        [EnumMember]
+        Setting_421 = 421,
+        [EnumMember]
+        Setting_422 = 422,
         [EnumMember]
         Setting_423 = 423,
         [EnumMember]
@@ -166,7 +274,13 @@ namespace FENVAVEL.CommonClasses.Enums
         [EnumMember]
         Setting_427 = 427,
         [EnumMember]
+        Setting_428 = 428,
+        [EnumMember]
+        Setting_429 = 429,
+        [EnumMember]
         Setting_430 = 430,
+        [EnumMember]
+        Setting_431 = 431,
         [EnumMember]
         Setting_432 = 432,
         [EnumMember]
@@ -176,9 +290,13 @@ namespace FENVAVEL.CommonClasses.Enums
         [EnumMember]
         Setting_437 = 437,
         [EnumMember]
+        Setting_438 = 438,
+        [EnumMember]
         Setting_439 = 439,
         [EnumMember]
         SwitchNames = 440,
+        [EnumMember]
+        Setting_441 = 441,
         [EnumMember]
         Setting_442 = 442,
         [EnumMember]
@@ -188,9 +306,27 @@ namespace FENVAVEL.CommonClasses.Enums
         [EnumMember]
         Setting_445 = 445,
         [EnumMember]
+        Setting_446 = 446,
+        [EnumMember]
+        Setting_447 = 447,
+        [EnumMember]
+        Setting_448 = 448,
+        [EnumMember]
         Setting_449 = 449,
         [EnumMember]
+        Setting_450 = 450,
+        [EnumMember]
         Setting_451 = 451,
+        [EnumMember]
+        Setting_452 = 452,
+        [EnumMember]
+        Setting_453 = 453,
+        [EnumMember]
+        Setting_454 = 454,
+        [EnumMember]
+        Setting_455 = 455,
+        [EnumMember]
+        Setting_456 = 456,
         [EnumMember]
         Setting_457 = 457,
         [EnumMember]
@@ -214,6 +350,8 @@ namespace FENVAVEL.CommonClasses.Enums
         [EnumMember]
         DisplayClientCallOnFenvavelTv = 467,
         [EnumMember]
+        Setting_468 = 468,
+        [EnumMember]
         Setting_469 = 469,
         [EnumMember]
         FieldsToShowFromDocumentScan = 470,
@@ -234,6 +372,8 @@ namespace FENVAVEL.CommonClasses.Enums
         [EnumMember]
         Setting_478 = 478,
         [EnumMember]
+        Setting_479 = 479,
+        [EnumMember]
         Setting_480 = 480,
         [EnumMember]
         Setting_481 = 481,
@@ -246,7 +386,15 @@ namespace FENVAVEL.CommonClasses.Enums
         [EnumMember]
         PhoneNumberInputFormat = 485,
         [EnumMember]
+        Setting_486 = 486,
+        [EnumMember]
+        Setting_487 = 487,
+        [EnumMember]
+        Setting_488 = 488,
+        [EnumMember]
         Setting_489 = 489,
+        [EnumMember]
+        Setting_490 = 490,
         [EnumMember]
         Setting_491 = 491,
         [EnumMember]
