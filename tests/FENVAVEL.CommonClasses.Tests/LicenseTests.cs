@@ -56,5 +56,54 @@ namespace FENVAVEL.CommonClasses.Tests
                 MessageType.UpdateAlert, MessageType.ReportEmail,
             }, communication.EnabledMessageTypes);
         }
+    
+        public static IEnumerable<object[]> Modules() => new[]
+        {
+            new object[] { new FENVAVELConfig(true), FENVAVELSoftwareType.FENVAVELConfig },
+            new object[] { new FENVAVELHardware(true), FENVAVELSoftwareType.FENVAVELHardware },
+            new object[] { new FENVAVELCommunicationService(true), FENVAVELSoftwareType.FENVAVELCommunicationService },
+            new object[] { new FENVAVELMonitoringService(true), FENVAVELSoftwareType.FENVAVELMonitoringService },
+            new object[] { new FENVAVELFeedbackService(true), FENVAVELSoftwareType.FENVAVELFeedbackService },
+            new object[] { new OMMService(true), FENVAVELSoftwareType.OMMService },
+            new object[] { new SyncService(true), FENVAVELSoftwareType.SyncService },
+            new object[] { new FENVAVELReport(true, 1157), FENVAVELSoftwareType.FENVAVELReport },
+            new object[] { new UpdateWizard(true, 1165), FENVAVELSoftwareType.UpdateWizard },
+        };
+
+        [Theory]
+        [MemberData(nameof(Modules))]
+        public void EachModuleAnswersItsOwnTypeWithDefaults(AbstractFENVAVELSoftware module, FENVAVELSoftwareType type)
+        {
+            Assert.Equal(type, module.GetSoftwareType());
+            Assert.NotEmpty(module.Features);
+        }
+
+        [Fact]
+        public void ReportAndWizardFeaturesStartAtTheirVersions()
+        {
+            Assert.Empty(new FENVAVELReport(true, 1156).Features);
+            Assert.Equal(new[] { FENVAVELFeatureType.Report_Editor, FENVAVELFeatureType.Report_Email },
+                new FENVAVELReport(true, 1157).Features.Select(f => f.Type));
+            Assert.Empty(new UpdateWizard(true, 1164).Features);
+            Assert.Equal(FENVAVELFeatureType.Update_Wizard, Assert.Single(new UpdateWizard(true, 1165).Features).Type);
+        }
+
+        [Fact]
+        public void AllDefaultsFollowTheVersionThresholds()
+        {
+            var communication = new FENVAVELCommunicationService();
+            communication.DefineAllDefaultFeatures(1165);
+            Assert.Equal(MessageType.UpdateAlert, communication.EnabledMessageTypes.Last());
+            Assert.DoesNotContain(MessageType.ReportEmail, communication.EnabledMessageTypes);
+
+            communication = new FENVAVELCommunicationService();
+            communication.DefineAllDefaultFeatures(1164);
+            Assert.Equal(9, communication.EnabledMessageTypes.Count);
+
+            var totem = new FENVAVELTotemService();
+            totem.DefineAllDefaultFeatures(1172);
+            Assert.Equal(new FENVAVELTotemService(true, 1172).Features.Select(f => (f.Type, f.Name, f.Value)),
+                totem.Features.Select(f => (f.Type, f.Name, f.Value)));
+        }
     }
 }
