@@ -26,7 +26,8 @@ namespace FENVAVEL.CommonClasses.Alert
 		{
 			return other != null &&
 				  base.Equals(other)&&
-				   Interval == other.Interval;
+				   Interval == other.Interval &&
+				   ServiceURL == other.ServiceURL;
 		}
 	
 	}

@@ -44,6 +44,21 @@ namespace FENVAVEL.CommonClasses.Tests
         }
 
         [Fact]
+        public void PluginSettingsCompareTheirOwnFields()
+        {
+            Assert.False(new CheckServiceSettings { ServiceURL = "http://localhost:8061/" }
+                .Equals(new CheckServiceSettings { ServiceURL = "http://localhost:8062/" }));
+            Assert.False(new WaittimeOverSettings { TotemServiceUrl = "http://localhost:8061/" }
+                .Equals(new WaittimeOverSettings { TotemServiceUrl = "http://localhost:8062/" }));
+
+            var vip = new VipPersonArrivedSettings { EmailAddressesToSendAlert = { "a@example.com" }, PhoneNumbersToSendAlert = { "+3611" } };
+            var loaded = new VipPersonArrivedSettings { EmailAddressesToSendAlert = { "a@example.com" }, PhoneNumbersToSendAlert = { "+3611" } };
+            Assert.True(vip.Equals(loaded));
+            loaded.PhoneNumbersToSendAlert.Add("+3612");
+            Assert.False(vip.Equals(loaded));
+        }
+
+        [Fact]
         public void ToStringListsEveryProperty()
         {
             string text = Hdd().ToString();

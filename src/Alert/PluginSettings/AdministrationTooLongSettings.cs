@@ -26,13 +26,16 @@ namespace FENVAVEL.CommonClasses.Alert.PluginSettings
         }
 
         /// <summary>
-        /// Equal when other is non-null and both the base settings and Interval match.
+        /// Equal when other is non-null and the base settings, Interval, TotemServiceUrl and
+        /// AlertName match.
         /// </summary>
         public bool Equals(AdministrationTooLongSettings other)
         {
             return other != null &&
                 base.Equals(other) &&
-                Interval == other.Interval;
+                Interval == other.Interval &&
+                TotemServiceUrl == other.TotemServiceUrl &&
+                AlertName == other.AlertName;
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 
 namespace FENVAVEL.CommonClasses.Alert.PluginSettings
@@ -28,15 +29,20 @@ namespace FENVAVEL.CommonClasses.Alert.PluginSettings
         }
 
         /// <summary>
-        /// The default comparer for List compares references, so separate lists with the same
-        /// entries are not equal.
+        /// The lists are compared entry by entry, in order, so separate lists with the same entries
+        /// are equal.
         /// </summary>
         public bool Equals(VipPersonArrivedSettings other)
         {
             return other != null &&
                 base.Equals(other) &&
-                EqualityComparer<List<string>>.Default.Equals(EmailAddressesToSendAlert, other.EmailAddressesToSendAlert) &&
-                EqualityComparer<List<string>>.Default.Equals(PhoneNumbersToSendAlert, other.PhoneNumbersToSendAlert);
+                SameEntries(EmailAddressesToSendAlert, other.EmailAddressesToSendAlert) &&
+                SameEntries(PhoneNumbersToSendAlert, other.PhoneNumbersToSendAlert);
+        }
+
+        private static bool SameEntries(List<string> list, List<string> other)
+        {
+            return list == other || list != null && other != null && list.SequenceEqual(other);
         }
     }
 }

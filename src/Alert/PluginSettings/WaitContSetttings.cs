@@ -16,13 +16,14 @@ namespace FENVAVEL.CommonClasses.Alert.PluginSettings
         }
 
         /// <summary>
-        /// Equal when the base settings and Interval match.
+        /// Equal when the base settings, Interval and WaitCountSettingInterval match.
         /// </summary>
         public bool Equals(WaitContSetttings other)
         {
             return other != null &&
                 base.Equals(other) &&
-                Interval == other.Interval;
+                Interval == other.Interval &&
+                WaitCountSettingInterval == other.WaitCountSettingInterval;
         }
     }
 }

@@ -17,13 +17,14 @@ namespace FENVAVEL.CommonClasses.Alert.PluginSettings
         }
 
         /// <summary>
-        /// Equal when the base settings and Interval match.
+        /// Equal when the base settings, Interval and WaitTimeOverSettingInterval match.
         /// </summary>
         public bool Equals(WaitimeOverSetttings other)
         {
             return other != null &&
                 base.Equals(other) &&
-                Interval == other.Interval;
+                Interval == other.Interval &&
+                WaitTimeOverSettingInterval == other.WaitTimeOverSettingInterval;
         }
     }
 }

@@ -18,13 +18,15 @@ namespace FENVAVEL.CommonClasses.Alert.PluginSettings
         }
 
         /// <summary>
-        /// Equal when other is non-null and the base settings and Interval match.
+        /// Equal when other is non-null and the base settings, Interval and both own fields match.
         /// </summary>
         public bool Equals(WaittimeOverSettings other)
         {
             return other != null &&
                 base.Equals(other) &&
-                Interval == other.Interval;
+                Interval == other.Interval &&
+                WaitTimeOverSettingInterval == other.WaitTimeOverSettingInterval &&
+                TotemServiceUrl == other.TotemServiceUrl;
         }
     }
 }
