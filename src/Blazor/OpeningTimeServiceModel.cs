@@ -116,12 +116,12 @@ namespace FENVAVEL.CommonClasses.Blazor
         }
 
         /// <summary>
-        /// Replaces TimeSlots with a new list; zero, missing or reversed times, or a non-bookable
-        /// service, give an empty list.
+        /// Replaces TimeSlots with a new list; a zero or negative interval, missing or reversed
+        /// times, or a non-bookable service, give an empty list.
         /// </summary>
         private void FillTimeSlots()
         {
-            if (Interval == 0 || OpenTime == null || CloseTime == null || Interval == null || OpenTime > CloseTime || !Bookable)
+            if (Interval <= 0 || OpenTime == null || CloseTime == null || Interval == null || OpenTime > CloseTime || !Bookable)
             {
                 TimeSlots = new List<OpeningTimeServiceTimeSlotModel>();
                 return;

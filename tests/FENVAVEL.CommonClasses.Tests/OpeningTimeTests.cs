@@ -38,6 +38,15 @@ namespace FENVAVEL.CommonClasses.Tests
         }
 
         [Fact]
+        public void NoSlotsForANegativeInterval()
+        {
+            OpeningTimeServiceModel model = Hours(true, 8, 9);
+            model.Interval = -60;
+
+            Assert.Empty(model.TimeSlots);
+        }
+
+        [Fact]
         public void TickedDaysAreListedMondayFirst()
         {
             var metadata = new OpeningTimeSpecialMetadata();
