@@ -4,9 +4,10 @@ using System.Runtime.Serialization;
 namespace FENVAVEL.CommonClasses.Data
 {
 	/// <summary>
-	/// Node of a page tree, linked both to its parent and to its children.
+	/// Node of a page tree, linked both to its parent and to its children. The contract keeps
+	/// references, so a tree whose children point back to their parent can be serialized.
 	/// </summary>
-	[DataContract]
+	[DataContract(IsReference = true)]
 	public class PageMap
 	{
 		[DataMember]

@@ -4,8 +4,8 @@ using System.Runtime.Serialization;
 namespace FENVAVEL.CommonClasses.Data
 {
 	/// <summary>
-	/// Service with daily hours and a lunch break. IsOpen is stored and changes only when SetIsOpen
-	/// is called.
+	/// Service with daily hours and a lunch break. IsOpen is stored in ServiceBase.IsOpen, so both
+	/// read the same value, and changes only when SetIsOpen is called.
 	/// </summary>
 	[DataContract]
 	public class Service : ServiceBase
@@ -19,7 +19,7 @@ namespace FENVAVEL.CommonClasses.Data
 		[DataMember]
 		public TimeSpan LunchEndTime { get; set; }
 		[DataMember]
-		public bool IsOpen { get; set; }
+		public bool IsOpen { get { return base.IsOpen; } set { base.IsOpen = value; } }
 
 		/// <summary>
 		/// When both OpenTime and CloseTime are zero the service counts as always open and the

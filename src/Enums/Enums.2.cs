@@ -630,15 +630,11 @@ namespace FENVAVEL.CommonClasses.Enums
     [DataContract()]
     public enum MainframeServiceNameType
     {
-        /// <summary>
-        /// These members carry [DataMember] instead of [EnumMember]; that attribute does not mark
-        /// enum members for the data contract serializer, so a value here may fail to serialize.
-        /// </summary>
-        [DataMember()]
+        [EnumMember()]
         TicketAndWebDesk = 0,
-        [DataMember()]
+        [EnumMember()]
         TicketNote = 3,
-        [DataMember()]
+        [EnumMember()]
         HwDesk = 10
     }
 

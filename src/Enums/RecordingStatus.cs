@@ -3,19 +3,18 @@ using System.Runtime.Serialization;
 namespace FENVAVEL.CommonClasses.Enums
 {
     /// <summary>
-    /// Members carry DataMember rather than EnumMember, so the data contract serializer uses the
-    /// member names.
+    /// Members carry EnumMember, so the data contract serializer uses the member names.
     /// </summary>
     [DataContract]
     public enum RecordingStatus
     {
-        [DataMember]
+        [EnumMember]
         None = 0,
-        [DataMember]
+        [EnumMember]
         UploadingStarted = 1,
-        [DataMember]
+        [EnumMember]
         Uploading = 2,
-        [DataMember]
+        [EnumMember]
         Recording = 3
     }
 }

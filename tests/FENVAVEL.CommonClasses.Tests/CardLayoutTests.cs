@@ -40,6 +40,16 @@ namespace FENVAVEL.CommonClasses.Tests
         }
 
         [Fact]
+        public void CopyKeepsTheCustomerIdentifiers()
+        {
+            var copy = new CardData(new CardData { Number = "77", OIB = "12345678903", MBO = "123456789" });
+
+            Assert.Equal("77", copy.Number);
+            Assert.Equal("12345678903", copy.OIB);
+            Assert.Equal("123456789", copy.MBO);
+        }
+
+        [Fact]
         public void ClearEmptiesTheListsAndDropsTheStripe()
         {
             var pattern = new CardPattern();

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using FENVAVEL.CommonClasses.Data;
 using FENVAVEL.CommonClasses.Enums;
+using FENVAVEL.CommonClasses.Hardware.Printer;
 using FENVAVEL.CommonClasses.License.Software;
 using Xunit;
 
@@ -88,6 +89,22 @@ namespace FENVAVEL.CommonClasses.Tests
         }
 
         [Fact]
+        public void StatusCodesTravelAsTheirMembers()
+        {
+            Assert.Equal(RecordingStatus.None, Wire.RoundTrip(new FenvavelRecordingStatus()).Status);
+            Assert.Equal(MainframeServiceNameType.HwDesk, Wire.RoundTrip(MainframeServiceNameType.HwDesk));
+
+            var reported = new Printer { PrinterStatus = PrinterStatus.Idle, ExtendedPrinterStatus = ExtendedPrinterStatus.Idle };
+            reported.DetectedErrorState = (DetectedErrorState)11;
+            reported.DeprecatedPrinterState = (DeprecatedPrinterState)0x4000;
+            Printer printer = Wire.RoundTrip(reported);
+            Assert.Equal(DetectedErrorState.OutputBinFull, printer.DetectedErrorState);
+            Assert.Equal(DeprecatedPrinterState.Processing, printer.DeprecatedPrinterState);
+            reported.DetectedErrorState = (DetectedErrorState)10;
+            Assert.NotEqual(DetectedErrorState.OutputBinFull, Wire.RoundTrip(reported).DetectedErrorState);
+        }
+
+        [Fact]
         public void ContractsKeepTheirContentOnTheWire()
         {
             var call = new FENVAVELCall { TaskId = 42, TicketNumber = "A017", TaskData1112 = new PridatroTaskData { PlateNumber1 = "ABC-123" } };
@@ -102,11 +119,12 @@ namespace FENVAVEL.CommonClasses.Tests
 
             var pages = new FenvavelPages { DesignId = 3, Opacity = 0.5f, PageMap = new PageMap { PageId = 1 } };
             pages.Pages.Add(new Page { Id = 1, Json = "{}" });
-            pages.PageMap.Children.Add(new PageMap { PageId = 2 });
+            pages.PageMap.Children.Add(new PageMap { PageId = 2, Parent = pages.PageMap });
             FenvavelPages pagesBack = Wire.RoundTrip(pages);
             Assert.Equal(0.5f, pagesBack.Opacity);
             Assert.Equal("{}", Assert.Single(pagesBack.Pages).Json);
             Assert.Equal(2, Assert.Single(pagesBack.PageMap.Children).PageId);
+            Assert.Same(pagesBack.PageMap, pagesBack.PageMap.Children[0].Parent);
             Assert.Empty(pagesBack.DefaultPages);
 
             var communication = new FENVAVELCommunicationService(true);

@@ -56,6 +56,15 @@ namespace FENVAVEL.CommonClasses.Tests
         }
 
         [Fact]
+        public void OpenStateIsSeenThroughTheBase()
+        {
+            Service service = ServiceOpen(8, 17);
+            service.SetIsOpen(new DateTime(2026, 12, 14, 10, 0, 0));
+
+            Assert.True(((ServiceBase)service).IsOpen);
+        }
+
+        [Fact]
         public void NightHoursCrossMidnight()
         {
             Service service = ServiceOpen(22, 6);

@@ -44,8 +44,7 @@ namespace FENVAVEL.CommonClasses.Hardware.Card
         }
 
         /// <summary>
-        /// Copy constructor. RecognizedDocument is shared with the source, not duplicated, and OIB
-        /// and MBO are not copied, so both stay null here.
+        /// Copy constructor. RecognizedDocument is shared with the source, not duplicated.
         /// </summary>
         public CardData(CardData cardData)
         {
@@ -53,6 +52,8 @@ namespace FENVAVEL.CommonClasses.Hardware.Card
             Number = cardData.Number;
             ChipId = cardData.ChipId;
             DocumentReadResult = cardData.DocumentReadResult;
+            OIB = cardData.OIB;
+            MBO = cardData.MBO;
             RecognizedDocument = cardData.RecognizedDocument;
         }
     }

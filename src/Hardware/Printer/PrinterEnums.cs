@@ -69,12 +69,8 @@ namespace FENVAVEL.CommonClasses.Hardware.Printer
         [EnumMember]
         ServiceRequested = 10,
 
-        /// <summary>
-        /// Shares value 10 with ServiceRequested; converting 10 back gives one name for both, and a
-        /// switch cannot have separate cases for them.
-        /// </summary>
         [EnumMember]
-        OutputBinFull = ServiceRequested
+        OutputBinFull = 11
     }
 
     /// <summary>
@@ -140,8 +136,7 @@ namespace FENVAVEL.CommonClasses.Hardware.Printer
 
     /// <summary>
     /// Mostly single-bit masks, but several are not: Error is 3, which is Paused plus
-    /// PendingDeletion, and Processing covers several bits at once. Compare whole values rather
-    /// than testing bits.
+    /// PendingDeletion. Compare whole values rather than testing bits.
     /// </summary>
     [DataContract]
     public enum DeprecatedPrinterState
@@ -188,7 +183,7 @@ namespace FENVAVEL.CommonClasses.Hardware.Printer
         [EnumMember]
         NotAvailable = 0x00001000,
         [EnumMember]
-        Processing = 0x000018F0,
+        Processing = 0x00004000,
         [EnumMember]
         Waiting = 0x00002000,
 
