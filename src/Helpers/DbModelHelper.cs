@@ -17,7 +17,7 @@ namespace FENVAVEL.CommonClasses.Helpers
 
             foreach (PropertyInfo prop in typeof(U).GetProperties().Where(prop => Attribute.IsDefined(prop, typeof(TableColumnAttribute))))
             {
-                TableColumnAttribute attribute = (TableColumnAttribute)Attribute.GetCustomAttribute(prop, typeof(TableColumnAttribute));
+                TableColumnAttribute attribute = (TableColumnAttribute)Attribute.GetCustomAttributes(prop, typeof(TableColumnAttribute))[0];
 
                 object transactionPropertyValue = dbModel.GetType().GetProperty(attribute.ColumnName).GetValue(dbModel, null);
                 // A boxed int? holds either an int or null. A null never satisfies the "is" check

@@ -919,7 +919,7 @@ namespace FENVAVEL.CommonClasses.SettingsDefinition
                 {
                     SettingKey = SettingKeys.Setting_480, 
                     Category = SettingsCategory.UsageSettings,
-                    SettingType = SettingType.Bool,
+                    SettingType = SettingType.Int,
                     Name = "Future Bookings warning time (minutes)",
                     ValueOptions = "0",
                     Value = "0",

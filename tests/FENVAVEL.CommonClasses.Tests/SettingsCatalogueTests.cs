@@ -40,6 +40,14 @@ namespace FENVAVEL.CommonClasses.Tests
         }
 
         [Fact]
+        public void FutureBookingsWarningTimeIsANumber()
+        {
+            FENVAVELSetting setting = new SettingList().GetSettings().Single(s => s.SettingKey == SettingKeys.Setting_480);
+
+            Assert.Equal(SettingType.Int, setting.SettingType);
+        }
+
+        [Fact]
         public void SearchBookingColumnsOffersEveryColumnInValueOrder()
         {
             FENVAVELMainframeSetting setting = new MainframeSettingList().GetMainframeSettings()
