@@ -29,7 +29,6 @@ namespace FENVAVEL.CommonClasses.Alert
 				&& alert_type_name == other.alert_type_name
 				&& Threshold == other.Threshold
 				&& Value == other.Value
-				&& Threshold == other.Threshold
 				&& Priority == other.Priority;
 		}
 	}

@@ -23,7 +23,7 @@ namespace FENVAVEL.CommonClasses.Blazor
         public bool Equals(AlertEventModel other)
         {
             if (AlertStartTime == other.AlertStartTime && BranchName == other.BranchName && Name == other.Name && Type == other.Type &&
-                Threshold == other.Threshold && Value == other.Value && Threshold == other.Threshold && Priority == other.Priority)
+                Threshold == other.Threshold && Value == other.Value && Priority == other.Priority)
             {
                 return true;
             }

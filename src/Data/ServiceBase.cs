@@ -245,13 +245,13 @@ namespace FENVAVEL.CommonClasses.Data
         /// </summary>
         public string GetHwText(int languageId)
         {
-            var note = string.Empty;
+            var text = string.Empty;
             var curText = HWText.FirstOrDefault(b => b.LanguageId == languageId);
             if (curText != null)
             {
-                note = curText.Value;
+                text = curText.Value;
             }
-            return note;
+            return text;
         }
 
         /// <summary>

@@ -21,10 +21,10 @@ namespace FENVAVEL.CommonClasses.Helpers
 
                 object transactionPropertyValue = dbModel.GetType().GetProperty(attribute.ColumnName).GetValue(dbModel, null);
                 // A boxed int? holds either an int or null. A null never satisfies the "is" check
-                // and goes to the plain assignment, which fails on an int target.
-                if (transactionPropertyValue is int? && prop.PropertyType == typeof(int))
+                // and goes to the plain assignment, which sets an int target to 0.
+                if (transactionPropertyValue is int && prop.PropertyType == typeof(int))
                 {
-                    model.GetType().GetProperty(prop.Name).SetValue(model, ((int?)transactionPropertyValue) ?? 0);
+                    model.GetType().GetProperty(prop.Name).SetValue(model, (int)transactionPropertyValue);
                 }
                 else if (transactionPropertyValue is int && prop.PropertyType == typeof(bool))
                 {

@@ -26,7 +26,7 @@ namespace FENVAVEL.CommonClasses.Helpers
         /// </summary>
         public static string Name(this Enum value)
         {
-            var enumerationAttribute = GetAttribute<DescriptionAttribute>(value) as DescriptionAttribute;
+            var enumerationAttribute = GetAttribute<DescriptionAttribute>(value);
             if (enumerationAttribute != null)
             {
                 return enumerationAttribute.Description;
