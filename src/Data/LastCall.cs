@@ -45,9 +45,7 @@ namespace FENVAVEL.CommonClasses.Data
             ClerkId = call.ActualClerkId;
             Expired = call.EndTime > 0 ? 1 : 0;
             BranchId = call.BranchId;
-            // The service group id goes through Convert.ToInt32, which throws on a value it cannot
-            // convert.
-            ServiceGroupId = Convert.ToInt32(call.ServiceGroupId);
+            ServiceGroupId = call.ServiceGroupId;
             // Direction always starts at zero here.
             LastCallDirection = 0;
         }
