@@ -1,5 +1,4 @@
 using FENVAVEL.CommonClasses.Helpers;
-using System;
 
 namespace FENVAVEL.CommonClasses.Data
 {

@@ -20,13 +20,9 @@ namespace FENVAVEL.CommonClasses.Helpers
                 TableColumnAttribute attribute = (TableColumnAttribute)Attribute.GetCustomAttributes(prop, typeof(TableColumnAttribute))[0];
 
                 object transactionPropertyValue = dbModel.GetType().GetProperty(attribute.ColumnName).GetValue(dbModel, null);
-                // A boxed int? holds either an int or null. A null never satisfies the "is" check
-                // and goes to the plain assignment, which sets an int target to 0.
-                if (transactionPropertyValue is int && prop.PropertyType == typeof(int))
-                {
-                    model.GetType().GetProperty(prop.Name).SetValue(model, (int)transactionPropertyValue);
-                }
-                else if (transactionPropertyValue is int && prop.PropertyType == typeof(bool))
+                // An int? column gives a boxed int or null. For an int target both go to the plain
+                // assignment, and a null sets the target to 0.
+                if (transactionPropertyValue is int && prop.PropertyType == typeof(bool))
                 {
                     // An integer column maps to a bool as true only when it is exactly 1, so 2
                     // becomes false.
